@@ -164,7 +164,6 @@ namespace Selrino
             lbl_Description.FlatStyle = FlatStyle.Flat;
             lbl_Description.Font = new Font("Segoe UI", 10F, FontStyle.Regular, GraphicsUnit.Point);
             lbl_Description.ForeColor = Color.MidnightBlue;
-            lbl_Description.LiveSetting = System.Windows.Forms.Automation.AutomationLiveSetting.Assertive;
             lbl_Description.Location = new Point(26, 341);
             lbl_Description.Name = "lbl_Description";
             lbl_Description.Size = new Size(413, 75);
