@@ -257,6 +257,30 @@ namespace Selrino
             return Environment.MachineName;
         }
 
+        private string GetProcessorId()
+        {
+            return ReadWmiProperty("Win32_Processor", "ProcessorId");
+        }
+
+        private string getModel()
+        {
+            return ReadWmiProperty("Win32_BaseBoard", "Product");
+        }
+
+        /// <summary>
+        /// The property of the first instance of a WMI class, or empty when there is none.
+        /// </summary>
+        private static string ReadWmiProperty(string wmiClass, string property)
+        {
+            using var searcher = new ManagementObjectSearcher($"SELECT {property} FROM {wmiClass}");
+            foreach (ManagementBaseObject instance in searcher.Get())
+            {
+                return instance[property]?.ToString() ?? string.Empty;
+            }
+
+            return string.Empty;
+        }
+
         private string GetMacAddress()
         {
             // Loop through all network interfaces on the machine
