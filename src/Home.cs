@@ -310,7 +310,14 @@ namespace Selrino
             lblProductCategoryValue.Text = data?.Category;
             lblProductCreatorValue.Text = data?.Creator;
             lblProductVersionValue.Text = data?.Version;
-            selectedProductImage.LoadAsync(data?.Image);
+            try
+            {
+                selectedProductImage.LoadAsync(data?.Image);
+            }
+            catch (NotSupportedException)
+            {
+                // Mono's PictureBox throws while a load is still running; .NET ignores the call.
+            }
         }
 
         private void btnUninstall_Click(object sender, EventArgs e)

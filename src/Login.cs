@@ -430,6 +430,11 @@ namespace Selrino
                 FileName = uriResult.ToString(),
                 UseShellExecute = true
             };
+            // Mono's shell execute does not reach the desktop's opener, so it is started by name.
+            if (Environment.OSVersion.Platform == PlatformID.Unix)
+            {
+                ps = new ProcessStartInfo("xdg-open", uriResult.ToString());
+            }
             Process.Start(ps);
         }
 
