@@ -310,13 +310,20 @@ namespace Selrino
             lblProductCategoryValue.Text = data?.Category;
             lblProductCreatorValue.Text = data?.Creator;
             lblProductVersionValue.Text = data?.Version;
+            // Refreshing the grid selects the same row several times. Mono's PictureBox cancels a
+            // running load when asked again and throws, where .NET ignores the call, so the same
+            // picture is not asked for twice and a call made while another runs is dropped.
+            if (selectedProductImage.ImageLocation == data?.Image)
+            {
+                return;
+            }
+
             try
             {
                 selectedProductImage.LoadAsync(data?.Image);
             }
             catch (NotSupportedException)
             {
-                // Mono's PictureBox throws while a load is still running; .NET ignores the call.
             }
         }
 
