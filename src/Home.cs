@@ -578,6 +578,7 @@ namespace Selrino
                 products[p].Sno = p + 1;
             }
 
+            dataGridView1.DataSource = null;
             _binding.DataSource = products;
             dataGridView1.DataSource = _binding;
             dataGridView1.Refresh();

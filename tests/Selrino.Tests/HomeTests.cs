@@ -54,6 +54,8 @@ namespace Selrino.Tests
         {
             var home = Open();
             var categories = Ui.Get<ComboBox>(home, "cb_Catagories");
+            var grid = Ui.Get<DataGridView>(home, "dataGridView1");
+            grid.CurrentCell = grid.Rows[2].Cells[1];
 
             categories.SelectedItem = "Locomotives";
             Assert.Equal(new[] { "Class 66 Freight Locomotive", "Class 37 Diesel" }, Rows(home).Select(p => p.Name));
