@@ -198,6 +198,7 @@ namespace Selrino
             // link_PrivacyPolicy
             // 
             link_PrivacyPolicy.AutoSize = true;
+            link_PrivacyPolicy.CausesValidation = false;
             link_PrivacyPolicy.ForeColor = SystemColors.Window;
             link_PrivacyPolicy.LinkColor = Color.White;
             link_PrivacyPolicy.Location = new Point(318, 591);
@@ -211,6 +212,7 @@ namespace Selrino
             // link_Register
             // 
             link_Register.AutoSize = true;
+            link_Register.CausesValidation = false;
             link_Register.ForeColor = SystemColors.Window;
             link_Register.LinkColor = Color.White;
             link_Register.Location = new Point(277, 459);
@@ -224,6 +226,7 @@ namespace Selrino
             // link_Forgot
             // 
             link_Forgot.AutoSize = true;
+            link_Forgot.CausesValidation = false;
             link_Forgot.ForeColor = SystemColors.Window;
             link_Forgot.LinkColor = Color.White;
             link_Forgot.Location = new Point(295, 347);

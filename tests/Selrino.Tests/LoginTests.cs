@@ -176,12 +176,15 @@ namespace Selrino.Tests
             Environment.SetEnvironmentVariable("PATH", bin + Path.PathSeparator + path);
             try
             {
+                // A new user's window: both fields empty, the cursor in User name.
                 var login = Start();
+                Ui.Get<TextBox>(login, "txt_UserName").Text = string.Empty;
+                Ui.Get<TextBox>(login, "txt_Password").Text = string.Empty;
+                Ui.Get<TextBox>(login, "txt_UserName").Focus();
                 var links = new[] { "link_Forgot", "link_Register", "link_PrivacyPolicy" };
                 for (var i = 0; i < links.Length; i++)
                 {
-                    var link = Ui.Get<LinkLabel>(login, links[i]);
-                    Ui.Raise(link, "OnLinkClicked", new LinkLabelLinkClickedEventArgs(link.Links[0]));
+                    Ui.Click(Ui.Get<LinkLabel>(login, links[i]));
                     ui.WaitFor(() => File.Exists(opened) && File.ReadAllLines(opened).Length == i + 1);
                 }
 

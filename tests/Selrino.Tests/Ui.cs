@@ -45,6 +45,17 @@ namespace Selrino.Tests
         public static void Raise(Control control, string onEvent, EventArgs args) =>
             control.GetType().GetMethod(onEvent, BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { args.GetType() }, null)!.Invoke(control, new object[] { args });
 
+        /// <summary>Clicks a control in its middle through its window procedure, as the mouse does.</summary>
+        public static void Click(Control control)
+        {
+            var middle = (IntPtr)((control.Height / 2 << 16) | control.Width / 2);
+            var wndProc = typeof(Control).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic)!;
+            foreach (var message in new[] { 0x0201, 0x0202 })
+            {
+                wndProc.Invoke(control, new object[] { Message.Create(control.Handle, message, (IntPtr)1, middle) });
+            }
+        }
+
         private void Answer()
         {
             if (answering)
