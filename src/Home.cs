@@ -104,7 +104,7 @@ namespace Selrino
                 {
                     var jsonTokenResponse = await response.Content.ReadAsStringAsync();
                     IEnumerable<Product> orders = JsonSerializer.Deserialize<List<Order>>(jsonTokenResponse)!
-                        .Select(o => o.products[0]);
+                        .Select(o => o.products[0]).ToList();
 
                     Products = orders;
                     return orders;
@@ -195,15 +195,19 @@ namespace Selrino
                         continue;
                     }
 
-                    // Overwriting a hidden or read-only file throws UnauthorizedAccessException,
-                    // so those flags are cleared first.
+                    // Overwriting a hidden, system or read-only file throws
+                    // UnauthorizedAccessException, so those flags are cleared first.
                     if (File.Exists(filePath))
                     {
-                        if (File.GetAttributes(filePath).HasFlag(FileAttributes.Hidden) || File.GetAttributes(filePath).HasFlag(FileAttributes.ReadOnly))
+                        if (File.GetAttributes(filePath).HasFlag(FileAttributes.Hidden) || File.GetAttributes(filePath).HasFlag(FileAttributes.ReadOnly) || File.GetAttributes(filePath).HasFlag(FileAttributes.System))
                         {
                             File.SetAttributes(filePath, FileAttributes.Normal);
                         }
                     }
+
+                    // An archive need not hold an entry for each folder, so the file's own folder
+                    // is created here.
+                    Directory.CreateDirectory(Path.GetDirectoryName(filePath)!);
                     entry.ExtractToFile(filePath, true);
 
                     // Flags are applied only after the write, because ReadOnly set earlier would
@@ -251,6 +255,7 @@ namespace Selrino
             var orders = await GetOrders();
             if (orders == null)
             {
+                StopLoader();
                 return;
             }
             RefreshGrid(orders!.ToList());
@@ -324,6 +329,13 @@ namespace Selrino
             }
             catch (NotSupportedException)
             {
+            }
+            catch (InvalidOperationException)
+            {
+                // No row's product or no picture: nothing is loaded, and the last picture and its
+                // address are cleared.
+                selectedProductImage.ImageLocation = null;
+                selectedProductImage.Image = null;
             }
         }
 
@@ -482,7 +494,7 @@ namespace Selrino
 
                     if (File.Exists(filePath))
                     {
-                        File.SetAttributes(copyFilePath, File.GetAttributes(filePath));
+                        File.SetAttributes(Path.Combine(copyFilePath, localFile.Name), File.GetAttributes(filePath));
                     }
                 }
 
@@ -560,7 +572,7 @@ namespace Selrino
             }
             else
             {
-                filteredProducts = Products.Where(p => p.Category == cb_Catagories.SelectedItem.ToString()!.Trim()).ToList();
+                filteredProducts = Products.Where(p => p.Category.Trim() == cb_Catagories.SelectedItem.ToString()!.Trim()).ToList();
             }
 
             RefreshGrid(filteredProducts.ToList());

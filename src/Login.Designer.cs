@@ -361,7 +361,6 @@ namespace Selrino
             // 
             errorProvider1.BlinkStyle = ErrorBlinkStyle.NeverBlink;
             errorProvider1.ContainerControl = layout_Container;
-            errorProvider1.RightToLeftChanged += btnLogin_Click;
             // 
             // Login
             // 

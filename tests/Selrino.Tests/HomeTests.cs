@@ -30,6 +30,23 @@ namespace Selrino.Tests
         private static List<Product> Rows(Home home) =>
             Ui.Get<DataGridView>(home, "dataGridView1").Rows.Cast<DataGridViewRow>().Select(row => (Product)row.DataBoundItem).ToList();
 
+        /// <summary>Unpacks an archive of the given entries as Install does; each file holds its own name.</summary>
+        private static void Unpack(Home home, params string[] names)
+        {
+            using var buffer = new MemoryStream();
+            using (var zip = new ZipArchive(buffer, ZipArchiveMode.Create, true))
+            {
+                foreach (var name in names)
+                {
+                    using var writer = new StreamWriter(zip.CreateEntry(name).Open());
+                    writer.Write(name.EndsWith("/") ? string.Empty : name);
+                }
+            }
+
+            buffer.Position = 0;
+            Ui.Call(home, "ExtractFolder", new ZipArchive(buffer, ZipArchiveMode.Read));
+        }
+
         /// <summary>Clicks a button and waits for the message box that ends its work.</summary>
         private string Click(Home home, string button)
         {
@@ -47,6 +64,24 @@ namespace Selrino.Tests
             Assert.Equal(new[] { "Class 66 Freight Locomotive", "Highland Branch Route", "Class 37 Diesel" }, Rows(home).Select(p => p.Name));
             Assert.Equal(new[] { 1, 2, 3 }, Rows(home).Select(p => p.Sno));
             Assert.Equal(new[] { "All", "Locomotives", "Routes" }, Ui.Get<ComboBox>(home, "cb_Catagories").Items.Cast<string>());
+        }
+
+        [Fact]
+        public void OrdersThatDoNotLoadLeaveHomeToExitOrSignOut()
+        {
+            // The shop refuses a token it does not know: the load ends quietly and the loader stops.
+            var home = new Home("unknown-token", "Alice Driver");
+            home.Show();
+            ui.WaitFor(() => !Ui.Get<ProgressBar>(home, "prges_Loader").Visible);
+            Assert.True(Ui.Get<Button>(home, "btnExit").Enabled);
+            Assert.True(Ui.Get<LinkLabel>(home, "lnkSignOut").Enabled);
+            Assert.Empty(ui.Messages);
+
+            // An order without products ends the load with a message and closes Home.
+            home = new Home(shop.Token("carol", "carol-points"), "Carol Guard");
+            home.Show();
+            ui.WaitFor(() => home.IsDisposed);
+            Assert.Equal(new[] { "Application Error: Oops! Something went wrong." }, ui.Messages);
         }
 
         [Fact]
@@ -82,6 +117,13 @@ namespace Selrino.Tests
             var picture = Ui.Get<PictureBox>(home, "selectedProductImage");
             Assert.Equal(shop.BaseUrl + "/images/12.png", picture.ImageLocation);
             Assert.Equal(new System.Drawing.Size(1, 1), picture.Image.Size);
+
+            // A product without a picture shows its details and no picture.
+            Rows(home)[2].Image = null!;
+            grid.CurrentCell = grid.Rows[2].Cells[1];
+            Assert.Equal("Class 37 Diesel", Ui.Get<Label>(home, "lblProductNameValue").Text);
+            Assert.True(Ui.Get<Button>(home, "btnInstall").Enabled);
+            Assert.Null(picture.Image);
         }
 
         [Fact]
@@ -94,6 +136,10 @@ namespace Selrino.Tests
             Assert.True(File.Exists(Stored("Assets/Selrino/Class66/RailVehicles/Engine.bin")));
             Assert.True(File.Exists(Stored("Content/Selrino_Class66.txt")));
             Assert.False(Directory.Exists(Stored("RailWorks")));
+
+            // An archive without folder entries still unpacks into the folders its files name.
+            Unpack(home, "RailWorks/Assets/Selrino/Extra/extra.bin");
+            Assert.Equal("RailWorks/Assets/Selrino/Extra/extra.bin", File.ReadAllText(Stored("Assets/Selrino/Extra/extra.bin")));
         }
 
         [Fact]
@@ -166,18 +212,7 @@ namespace Selrino.Tests
             var home = Open();
 
             // An archive entry that climbs out of StoragePath is not unpacked.
-            using var buffer = new MemoryStream();
-            using (var zip = new ZipArchive(buffer, ZipArchiveMode.Create, true))
-            {
-                foreach (var name in new[] { "RailWorks/", "RailWorks/Safe/", "RailWorks/Safe/kept.bin", "RailWorks/../Escaped/", "RailWorks/../escaped.bin" })
-                {
-                    using var writer = new StreamWriter(zip.CreateEntry(name).Open());
-                    writer.Write(name.EndsWith("/") ? string.Empty : name);
-                }
-            }
-
-            buffer.Position = 0;
-            Ui.Call(home, "ExtractFolder", new ZipArchive(buffer, ZipArchiveMode.Read));
+            Unpack(home, "RailWorks/", "RailWorks/Safe/", "RailWorks/Safe/kept.bin", "RailWorks/../Escaped/", "RailWorks/../escaped.bin");
             Assert.True(File.Exists(Stored("Safe/kept.bin")));
             Assert.False(Directory.Exists(Path.Combine(outside, "Escaped")));
             Assert.False(File.Exists(Path.Combine(outside, "escaped.bin")));
