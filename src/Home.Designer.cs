@@ -65,7 +65,7 @@ namespace Selrino
             pnl_ProductList = new System.Windows.Forms.Panel();
             lnkSignOut = new System.Windows.Forms.LinkLabel();
             lbl_CompanyName = new System.Windows.Forms.Label();
-            cb_Catagories = new System.Windows.Forms.ComboBox();
+            cb_Categories = new System.Windows.Forms.ComboBox();
             lbl_SelectCategory = new System.Windows.Forms.Label();
             label12 = new System.Windows.Forms.Label();
             prges_Loader = new System.Windows.Forms.ProgressBar();
@@ -562,20 +562,20 @@ namespace Selrino
             lbl_CompanyName.Text = "WELCOME TO SELRINO";
             lbl_CompanyName.Click += new System.EventHandler(lbl_CompanyName_Click);
             // 
-            // cb_Catagories
+            // cb_Categories
             // 
-            cb_Catagories.DropDownHeight = 120;
-            cb_Catagories.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            cb_Catagories.Enabled = false;
-            cb_Catagories.FormattingEnabled = true;
-            cb_Catagories.IntegralHeight = false;
-            cb_Catagories.ItemHeight = 20;
-            cb_Catagories.Location = new System.Drawing.Point(715, 276);
-            cb_Catagories.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
-            cb_Catagories.Name = "cb_Catagories";
-            cb_Catagories.Size = new System.Drawing.Size(165, 28);
-            cb_Catagories.TabIndex = 14;
-            cb_Catagories.SelectedIndexChanged += new System.EventHandler(cb_Catagories_SelectedValueChanged);
+            cb_Categories.DropDownHeight = 120;
+            cb_Categories.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            cb_Categories.Enabled = false;
+            cb_Categories.FormattingEnabled = true;
+            cb_Categories.IntegralHeight = false;
+            cb_Categories.ItemHeight = 20;
+            cb_Categories.Location = new System.Drawing.Point(715, 276);
+            cb_Categories.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            cb_Categories.Name = "cb_Categories";
+            cb_Categories.Size = new System.Drawing.Size(165, 28);
+            cb_Categories.TabIndex = 14;
+            cb_Categories.SelectedIndexChanged += new System.EventHandler(cb_Categories_SelectedIndexChanged);
             // 
             // lbl_SelectCategory
             // 
@@ -631,7 +631,7 @@ namespace Selrino
             Controls.Add(prges_Loader);
             Controls.Add(label12);
             Controls.Add(lbl_SelectCategory);
-            Controls.Add(cb_Catagories);
+            Controls.Add(cb_Categories);
             Controls.Add(pnl_ProductList);
             Controls.Add(btnExit);
             Controls.Add(btnActivate);
@@ -693,7 +693,7 @@ namespace Selrino
         private System.Windows.Forms.Label label3;
         private System.Windows.Forms.Label label11;
         private System.Windows.Forms.Label label10;
-        private System.Windows.Forms.ComboBox cb_Catagories;
+        private System.Windows.Forms.ComboBox cb_Categories;
         private System.Windows.Forms.Label lbl_SelectCategory;
         private System.Windows.Forms.Label label12;
         private System.Windows.Forms.LinkLabel lnkSignOut;

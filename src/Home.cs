@@ -259,7 +259,7 @@ namespace Selrino
                 return;
             }
             RefreshGrid(orders!.ToList());
-            SetCatagories(orders!.Select(p => p.Category.Trim()).Distinct().ToList());
+            SetCategories(orders!.Select(p => p.Category.Trim()).Distinct().ToList());
             CompleteLoader();
             StopLoader();
         }
@@ -268,17 +268,17 @@ namespace Selrino
         /// "All" is always item 0 and is selected at once, so the grid starts unfiltered.
         /// Categories were trimmed and de-duplicated by the caller.
         /// </summary>
-        private void SetCatagories(IEnumerable<string> catagories)
+        private void SetCategories(IEnumerable<string> categories)
         {
-            cb_Catagories.Enabled = false;
+            cb_Categories.Enabled = false;
 
             List<string> source = new() { "All" };
-            source.AddRange(catagories.ToList());
+            source.AddRange(categories.ToList());
 
-            cb_Catagories.DataSource = source;
-            cb_Catagories.SelectedIndex = 0;
+            cb_Categories.DataSource = source;
+            cb_Categories.SelectedIndex = 0;
 
-            cb_Catagories.Enabled = true;
+            cb_Categories.Enabled = true;
         }
 
         private void dataGridView1_SelectionChanged(object sender, EventArgs e)
@@ -562,17 +562,17 @@ namespace Selrino
             Close();
         }
 
-        private void cb_Catagories_SelectedValueChanged(object sender, EventArgs e)
+        private void cb_Categories_SelectedIndexChanged(object sender, EventArgs e)
         {
             IEnumerable<Product>? filteredProducts;
             // A null selection shows every product, as "All" does.
-            if (cb_Catagories.SelectedItem == null || cb_Catagories.SelectedItem == "All")
+            if (cb_Categories.SelectedItem == null || cb_Categories.SelectedItem == "All")
             {
                 filteredProducts = Products;
             }
             else
             {
-                filteredProducts = Products.Where(p => p.Category.Trim() == cb_Catagories.SelectedItem.ToString()!.Trim()).ToList();
+                filteredProducts = Products.Where(p => p.Category.Trim() == cb_Categories.SelectedItem.ToString()!.Trim()).ToList();
             }
 
             RefreshGrid(filteredProducts.ToList());

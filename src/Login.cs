@@ -178,7 +178,7 @@ namespace Selrino
             client.DefaultRequestHeaders.CacheControl = new System.Net.Http.Headers.CacheControlHeaderValue { NoCache = true };
 
             // Fetch system specifications
-            var response = await client.GetAsync(Configuration.SystemDetials);
+            var response = await client.GetAsync(Configuration.SystemDetails);
 
             if (response.IsSuccessStatusCode)
             {
@@ -227,7 +227,7 @@ namespace Selrino
 
             HttpContent content = new StringContent(JsonSerializer.Serialize(systemDetailsRequest), Encoding.UTF8, "application/json");
             // Same endpoint as the GET in ValidateSystemSpec. POST stores the value.
-            HttpResponseMessage response = await client.PostAsync(Configuration.SystemDetials, content);
+            HttpResponseMessage response = await client.PostAsync(Configuration.SystemDetails, content);
 
             if (response.IsSuccessStatusCode)
             {

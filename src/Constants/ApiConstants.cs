@@ -7,7 +7,7 @@ namespace Selrino.Constants
     {
         public const string GetProductsApi = "wp-json/wc/v3/loggedinuserorders";
         public const string Token = "wp-json/jwt-auth/v1/token";
-        public const string SystemDetials = "wp-json/wp/v2/systemdetails";
+        public const string SystemDetails = "wp-json/wp/v2/systemdetails";
         /// <summary>
         /// These page paths start with a slash, unlike the API paths.
         /// </summary>

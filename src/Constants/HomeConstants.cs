@@ -5,6 +5,6 @@ namespace Selrino.Constants
         /// <summary>
         /// Relative folder path with a trailing slash, so file names can be appended directly.
         /// </summary>
-        public const string ArcheiveFolderPath = "RailWorks/";
+        public const string ArchiveFolderPath = "RailWorks/";
     }
 }

@@ -8,7 +8,7 @@ namespace Selrino.Options
         /// </summary>
         public string GetProductsApi => $"{SiteBaseUrl}/wp-json/wc/v3/loggedinuserorders";
         public string LogInApi => $"{SiteBaseUrl}/wp-json/jwt-auth/v1/token";
-        public string SystemDetials => $"{SiteBaseUrl}/wp-json/wp/v2/systemdetails";
+        public string SystemDetails => $"{SiteBaseUrl}/wp-json/wp/v2/systemdetails";
 
         public string SiteBaseUrl { get; set; }
     }

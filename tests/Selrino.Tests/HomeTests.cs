@@ -63,7 +63,7 @@ namespace Selrino.Tests
 
             Assert.Equal(new[] { "Class 66 Freight Locomotive", "Highland Branch Route", "Class 37 Diesel" }, Rows(home).Select(p => p.Name));
             Assert.Equal(new[] { 1, 2, 3 }, Rows(home).Select(p => p.Sno));
-            Assert.Equal(new[] { "All", "Locomotives", "Routes" }, Ui.Get<ComboBox>(home, "cb_Catagories").Items.Cast<string>());
+            Assert.Equal(new[] { "All", "Locomotives", "Routes" }, Ui.Get<ComboBox>(home, "cb_Categories").Items.Cast<string>());
         }
 
         [Fact]
@@ -88,7 +88,7 @@ namespace Selrino.Tests
         public void CategoryFilterShowsOneCategoryNumberedFromOne()
         {
             var home = Open();
-            var categories = Ui.Get<ComboBox>(home, "cb_Catagories");
+            var categories = Ui.Get<ComboBox>(home, "cb_Categories");
             var grid = Ui.Get<DataGridView>(home, "dataGridView1");
             grid.CurrentCell = grid.Rows[2].Cells[1];
 
