@@ -1,6 +1,7 @@
 using System.IO.Compression;
 using System.Net.Http.Headers;
 using System.Text.Json;
+using Selrino.Constants;
 using Selrino.Models;
 using Selrino.Options;
 using Microsoft.Extensions.Configuration;
@@ -147,7 +148,7 @@ namespace Selrino
                 {
                     if (entry.FullName.EndsWith(Path.DirectorySeparatorChar) || entry.FullName.EndsWith(Path.AltDirectorySeparatorChar))
                     {
-                        var directoryPath = entry.FullName.Replace("RailWorks/", string.Empty);
+                        var directoryPath = entry.FullName.Replace(HomeConstants.ArchiveFolderPath, string.Empty);
 
                         // Empty here is the "RailWorks/" entry itself, which maps to StoragePath
                         // and needs no creation.
@@ -189,7 +190,7 @@ namespace Selrino
                 }
                 if (entry.Name != string.Empty)
                 {
-                    var filePath = Path.GetFullPath(Path.Combine(Configuration?.StoragePath!, entry.FullName.Replace("RailWorks/", string.Empty)));
+                    var filePath = Path.GetFullPath(Path.Combine(Configuration?.StoragePath!, entry.FullName.Replace(HomeConstants.ArchiveFolderPath, string.Empty)));
                     if (!IsWithinStoragePath(filePath))
                     {
                         continue;

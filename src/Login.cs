@@ -1,3 +1,4 @@
+using Selrino.Constants;
 using Selrino.Models;
 using System.Text;
 using System.Text.Json;
@@ -404,18 +405,18 @@ namespace Selrino
 
         private void link_Forgot_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            OpenUrl($"{Configuration.SiteBaseUrl}/password-reset");
+            OpenUrl($"{Configuration.SiteBaseUrl}{ApiConstants.ForgotUrl}");
 
         }
 
         private void link_Register_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            OpenUrl($"{Configuration.SiteBaseUrl}/register");
+            OpenUrl($"{Configuration.SiteBaseUrl}{ApiConstants.RegisterUrl}");
         }
 
         private void link_PrivacyPolicy_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            OpenUrl($"{Configuration.SiteBaseUrl}/privacy-policy/");
+            OpenUrl($"{Configuration.SiteBaseUrl}{ApiConstants.PrivacyPolicyUrl}");
         }
 
         private void OpenUrl(string url)
