@@ -170,19 +170,19 @@ namespace Selrino
 
                         DirectoryInfo directoryInfo = new(directoryExtractPath);
 
-                        // The low bits of ExternalAttributes hold the DOS flags: 0x1 ReadOnly, 0x2
-                        // Hidden, 0x4 System. These match the FileAttributes values.
-                        if ((entry.ExternalAttributes & 0x2) == 0x2)
+                        // The low bits of ExternalAttributes hold the DOS flags, which match the
+                        // FileAttributes values.
+                        if (((FileAttributes)entry.ExternalAttributes).HasFlag(FileAttributes.Hidden))
                         {
                             directoryInfo.Attributes = File.GetAttributes(directoryExtractPath) | FileAttributes.Hidden;
                         }
 
-                        if ((entry.ExternalAttributes & 0x4) == 0x4)
+                        if (((FileAttributes)entry.ExternalAttributes).HasFlag(FileAttributes.System))
                         {
                             directoryInfo.Attributes = File.GetAttributes(directoryExtractPath) | FileAttributes.System;
                         }
 
-                        if ((entry.ExternalAttributes & 0x1) == 0x1)
+                        if (((FileAttributes)entry.ExternalAttributes).HasFlag(FileAttributes.ReadOnly))
                         {
                             directoryInfo.Attributes = File.GetAttributes(directoryExtractPath) | FileAttributes.ReadOnly;
                         }
@@ -213,17 +213,17 @@ namespace Selrino
 
                     // Flags are applied only after the write, because ReadOnly set earlier would
                     // block ExtractToFile.
-                    if ((entry.ExternalAttributes & 0x2) == 0x2)
+                    if (((FileAttributes)entry.ExternalAttributes).HasFlag(FileAttributes.Hidden))
                     {
                         File.SetAttributes(filePath, File.GetAttributes(filePath) | FileAttributes.Hidden);
                     }
 
-                    if ((entry.ExternalAttributes & 0x1) == 0x1)
+                    if (((FileAttributes)entry.ExternalAttributes).HasFlag(FileAttributes.ReadOnly))
                     {
                         File.SetAttributes(filePath, File.GetAttributes(filePath) | FileAttributes.ReadOnly);
                     }
 
-                    if ((entry.ExternalAttributes & 0x4) == 0x4)
+                    if (((FileAttributes)entry.ExternalAttributes).HasFlag(FileAttributes.System))
                     {
                         File.SetAttributes(filePath, File.GetAttributes(filePath) | FileAttributes.System);
                     }
