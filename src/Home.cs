@@ -103,8 +103,8 @@ namespace Selrino
                 var response = await client.GetAsync("");
                 if (response.IsSuccessStatusCode)
                 {
-                    var jsonTokenResponse = await response.Content.ReadAsStringAsync();
-                    IEnumerable<Product> orders = JsonSerializer.Deserialize<List<Order>>(jsonTokenResponse)!
+                    var jsonData = await response.Content.ReadAsStringAsync();
+                    IEnumerable<Product> orders = JsonSerializer.Deserialize<List<Order>>(jsonData)!
                         .Select(o => o.products[0]).ToList();
 
                     Products = orders;
@@ -364,11 +364,11 @@ namespace Selrino
                     // Delete(true), because a recursive delete stops at a read-only file. Anything
                     // that is not an existing folder is treated as a file, and a missing file is a
                     // no-op.
-                    DirectoryInfo directoryPath = new(folderPath);
-                    if (directoryPath.Exists)
+                    DirectoryInfo directory = new(folderPath);
+                    if (directory.Exists)
                     {
-                        DeleteDirectory(directoryPath);
-                        directoryPath.Delete(true);
+                        ClearDirectoryAttributes(directory);
+                        directory.Delete(true);
                         continue;
                     }
 
@@ -401,9 +401,9 @@ namespace Selrino
             StopLoader();
         }
 
-        private void DeleteFile(string dirPath)
+        private void DeleteFile(string filePath)
         {
-            FileInfo fileInfo = new(dirPath);
+            FileInfo fileInfo = new(filePath);
             if (fileInfo.Exists)
             {
                 if (fileInfo.Attributes.HasFlag(FileAttributes.Hidden) || fileInfo.Attributes.HasFlag(FileAttributes.ReadOnly))
@@ -416,10 +416,9 @@ namespace Selrino
         }
 
         /// <summary>
-        /// Only clears Hidden and ReadOnly on the folder, its files and its subfolders; it deletes
-        /// nothing itself.
+        /// Clears Hidden and ReadOnly on the folder, its files and its subfolders.
         /// </summary>
-        private void DeleteDirectory(DirectoryInfo directory)
+        private void ClearDirectoryAttributes(DirectoryInfo directory)
         {
             if (directory.Exists)
             {
@@ -441,7 +440,7 @@ namespace Selrino
 
             foreach (DirectoryInfo dir in dirs)
             {
-                DeleteDirectory(dir);
+                ClearDirectoryAttributes(dir);
             }
         }
 

@@ -246,11 +246,11 @@ namespace Selrino
 
             string processorId = GetProcessorId();
             string mobo = getModel();
-            string macAddress = MachineName();
+            string machineName = MachineName();
 
             // Parts are joined with '-' in this fixed order. For example "M1", "PC01" and "P9"
             // give "M1-PC01-P9".
-            return $"{mobo}-{macAddress}-{processorId}";
+            return $"{mobo}-{machineName}-{processorId}";
         }
 
         private string MachineName()
@@ -293,9 +293,7 @@ namespace Selrino
                     networkInterface.OperationalStatus == OperationalStatus.Up)
                 {
                     // Get the MAC address (physical address) as a string without dashes
-                    var macBytes = networkInterface.GetPhysicalAddress().ToString();
-
-                    return macBytes;
+                    return networkInterface.GetPhysicalAddress().ToString();
                 }
             }
 
