@@ -259,8 +259,8 @@ namespace Selrino
                 StopLoader();
                 return;
             }
-            RefreshGrid(orders!.ToList());
-            SetCategories(orders!.Select(p => p.Category.Trim()).Distinct().ToList());
+            RefreshGrid(orders.ToList());
+            SetCategories(orders.Select(p => p.Category.Trim()).Distinct().ToList());
             CompleteLoader();
             StopLoader();
         }
@@ -436,9 +436,7 @@ namespace Selrino
                 }
             }
 
-            var dirs = directory.GetDirectories();
-
-            foreach (DirectoryInfo dir in dirs)
+            foreach (DirectoryInfo dir in directory.GetDirectories())
             {
                 ClearDirectoryAttributes(dir);
             }
@@ -465,7 +463,7 @@ namespace Selrino
 
                 if (!Directory.Exists(copyFilePath))
                 {
-                    _ = Directory.CreateDirectory(copyFilePath);
+                    Directory.CreateDirectory(copyFilePath);
                 }
 
                 // Every source file must exist. At the first missing one, activation stops and
@@ -490,7 +488,7 @@ namespace Selrino
                     }
 
                     FileInfo localFile = new(filePath);
-                    _ = localFile.CopyTo(Path.Combine(copyFilePath, localFile.Name), true);
+                    localFile.CopyTo(Path.Combine(copyFilePath, localFile.Name), true);
 
                     if (File.Exists(filePath))
                     {

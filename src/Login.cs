@@ -203,9 +203,7 @@ namespace Selrino
             else if (response.StatusCode == System.Net.HttpStatusCode.NotFound)
             {
                 // Handle the case where system details are not found
-                string systemDetails = CurrentSystemSpec();
-
-                return await UpdateSystemSpec(client, token, systemDetails);
+                return await UpdateSystemSpec(client, token, CurrentSystemSpec());
             }
 
             return false;

@@ -40,7 +40,7 @@ namespace Selrino.Models
         /// <summary>
         /// Falls back to an empty list so callers can iterate without a null check.
         /// </summary>
-        public List<string> ActivateSourcePath => Attributes.ActivateSourcePath ?? new List<string>() { };
+        public List<string> ActivateSourcePath => Attributes.ActivateSourcePath ?? new List<string>();
         /// <summary>
         /// Empty string when no destination path is given; only the first one is used.
         /// </summary>
