@@ -142,6 +142,10 @@ namespace Selrino
 
             foreach (ZipArchiveEntry entry in archive.Entries)
             {
+                // The low bits of ExternalAttributes hold the DOS flags, which match the
+                // FileAttributes values.
+                var entryAttributes = (FileAttributes)entry.ExternalAttributes;
+
                 // An empty Name means the entry has no file part; only those ending in a separator
                 // are treated as folders.
                 if (entry.Name == string.Empty)
@@ -170,19 +174,17 @@ namespace Selrino
 
                         DirectoryInfo directoryInfo = new(directoryExtractPath);
 
-                        // The low bits of ExternalAttributes hold the DOS flags, which match the
-                        // FileAttributes values.
-                        if (((FileAttributes)entry.ExternalAttributes).HasFlag(FileAttributes.Hidden))
+                        if (entryAttributes.HasFlag(FileAttributes.Hidden))
                         {
                             directoryInfo.Attributes = File.GetAttributes(directoryExtractPath) | FileAttributes.Hidden;
                         }
 
-                        if (((FileAttributes)entry.ExternalAttributes).HasFlag(FileAttributes.System))
+                        if (entryAttributes.HasFlag(FileAttributes.System))
                         {
                             directoryInfo.Attributes = File.GetAttributes(directoryExtractPath) | FileAttributes.System;
                         }
 
-                        if (((FileAttributes)entry.ExternalAttributes).HasFlag(FileAttributes.ReadOnly))
+                        if (entryAttributes.HasFlag(FileAttributes.ReadOnly))
                         {
                             directoryInfo.Attributes = File.GetAttributes(directoryExtractPath) | FileAttributes.ReadOnly;
                         }
@@ -200,7 +202,7 @@ namespace Selrino
                     // UnauthorizedAccessException, so those flags are cleared first.
                     if (File.Exists(filePath))
                     {
-                        if (File.GetAttributes(filePath).HasFlag(FileAttributes.Hidden) || File.GetAttributes(filePath).HasFlag(FileAttributes.ReadOnly) || File.GetAttributes(filePath).HasFlag(FileAttributes.System))
+                        if ((File.GetAttributes(filePath) & (FileAttributes.Hidden | FileAttributes.ReadOnly | FileAttributes.System)) != 0)
                         {
                             File.SetAttributes(filePath, FileAttributes.Normal);
                         }
@@ -213,17 +215,17 @@ namespace Selrino
 
                     // Flags are applied only after the write, because ReadOnly set earlier would
                     // block ExtractToFile.
-                    if (((FileAttributes)entry.ExternalAttributes).HasFlag(FileAttributes.Hidden))
+                    if (entryAttributes.HasFlag(FileAttributes.Hidden))
                     {
                         File.SetAttributes(filePath, File.GetAttributes(filePath) | FileAttributes.Hidden);
                     }
 
-                    if (((FileAttributes)entry.ExternalAttributes).HasFlag(FileAttributes.ReadOnly))
+                    if (entryAttributes.HasFlag(FileAttributes.ReadOnly))
                     {
                         File.SetAttributes(filePath, File.GetAttributes(filePath) | FileAttributes.ReadOnly);
                     }
 
-                    if (((FileAttributes)entry.ExternalAttributes).HasFlag(FileAttributes.System))
+                    if (entryAttributes.HasFlag(FileAttributes.System))
                     {
                         File.SetAttributes(filePath, File.GetAttributes(filePath) | FileAttributes.System);
                     }
